@@ -1,4 +1,4 @@
-namespace Gestor_de_informacion
+namespace Gestor
 {
 	using System.Data.Linq;
 	using System.Data.Linq.Mapping;
@@ -34,11 +34,11 @@ namespace Gestor_de_informacion
 		
 		private EntitySet<SAM> _SAMs;
 		
-		private EntitySet<Signal> _Signals;
+		private EntitySet<Signals> _Signals;
 		
 		private EntitySet<SpO2> _SpO2s;
 		
-		private EntityRef<Nom_Terapia> _Nom_Terapia;
+		private EntityRef<Nom_Terapias> _Nom_Terapia;
 		
 		private EntityRef<PacientesBM> _PacientesBM;
 		
@@ -48,9 +48,9 @@ namespace Gestor_de_informacion
 			this._Muestras = new EntitySet<Muestra>(new Action<Muestra>(this.attach_Muestras), new Action<Muestra>(this.detach_Muestras));
 			this._Pleths = new EntitySet<Pleth>(new Action<Pleth>(this.attach_Pleths), new Action<Pleth>(this.detach_Pleths));
 			this._SAMs = new EntitySet<SAM>(new Action<SAM>(this.attach_SAMs), new Action<SAM>(this.detach_SAMs));
-			this._Signals = new EntitySet<Signal>(new Action<Signal>(this.attach_Signals), new Action<Signal>(this.detach_Signals));
+			this._Signals = new EntitySet<Signals>(new Action<Signals>(this.attach_Signals), new Action<Signals>(this.detach_Signals));
 			this._SpO2s = new EntitySet<SpO2>(new Action<SpO2>(this.attach_SpO2s), new Action<SpO2>(this.detach_SpO2s));
-			this._Nom_Terapia = default(EntityRef<Nom_Terapia>);
+			this._Nom_Terapia = default(EntityRef<Nom_Terapias>);
 			this._PacientesBM = default(EntityRef<PacientesBM>);
 		}
 		
@@ -171,7 +171,7 @@ namespace Gestor_de_informacion
 		}
 		
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TerapiaBM_HR", Storage="_HRs", ThisKey="IdTerapia", OtherKey="IdTerapia")]
-		public EntitySet<HR> HRs
+		public EntitySet<HR> HR
 		{
 			get
 			{
@@ -184,7 +184,7 @@ namespace Gestor_de_informacion
 		}
 		
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TerapiaBM_Muestra", Storage="_Muestras", ThisKey="IdTerapia", OtherKey="IdTerapia")]
-		public EntitySet<Muestra> Muestras
+		public EntitySet<Muestra> Muestra
 		{
 			get
 			{
@@ -197,7 +197,7 @@ namespace Gestor_de_informacion
 		}
 		
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TerapiaBM_Pleth", Storage="_Pleths", ThisKey="IdTerapia", OtherKey="IdTerapia")]
-		public EntitySet<Pleth> Pleths
+		public EntitySet<Pleth> Pleth
 		{
 			get
 			{
@@ -210,7 +210,7 @@ namespace Gestor_de_informacion
 		}
 		
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TerapiaBM_SAM", Storage="_SAMs", ThisKey="IdTerapia", OtherKey="IdTerapia")]
-		public EntitySet<SAM> SAMs
+		public EntitySet<SAM> SAM
 		{
 			get
 			{
@@ -222,8 +222,8 @@ namespace Gestor_de_informacion
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TerapiaBM_Signal", Storage="_Signals", ThisKey="IdTerapia", OtherKey="IdTerapia")]
-		public EntitySet<Signal> Signals
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TerapiaBM_Signals", Storage="_Signals", ThisKey="IdTerapia", OtherKey="IdTerapia")]
+		public EntitySet<Signals> Signals
 		{
 			get
 			{
@@ -236,7 +236,7 @@ namespace Gestor_de_informacion
 		}
 		
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TerapiaBM_SpO2", Storage="_SpO2s", ThisKey="IdTerapia", OtherKey="IdTerapia")]
-		public EntitySet<SpO2> SpO2s
+		public EntitySet<SpO2> SpO2
 		{
 			get
 			{
@@ -248,8 +248,8 @@ namespace Gestor_de_informacion
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Nom_Terapia_TerapiaBM", Storage="_Nom_Terapia", ThisKey="TipoTerapia", OtherKey="IdNombres", IsForeignKey=true)]
-		public Nom_Terapia Nom_Terapia
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Nom_Terapias_TerapiaBM", Storage="_Nom_Terapia", ThisKey="TipoTerapia", OtherKey="IdNombres", IsForeignKey=true)]
+		public Nom_Terapias Nom_Terapias
 		{
 			get
 			{
@@ -257,7 +257,7 @@ namespace Gestor_de_informacion
 			}
 			set
 			{
-				Nom_Terapia previousValue = this._Nom_Terapia.Entity;
+				Nom_Terapias previousValue = this._Nom_Terapia.Entity;
 				if (((previousValue != value) 
 							|| (this._Nom_Terapia.HasLoadedOrAssignedValue == false)))
 				{
@@ -265,19 +265,19 @@ namespace Gestor_de_informacion
 					if ((previousValue != null))
 					{
 						this._Nom_Terapia.Entity = null;
-						previousValue.TerapiaBMs.Remove(this);
+						previousValue.TerapiaBM.Remove(this);
 					}
 					this._Nom_Terapia.Entity = value;
 					if ((value != null))
 					{
-						value.TerapiaBMs.Add(this);
+						value.TerapiaBM.Add(this);
 						this._TipoTerapia = value.IdNombres;
 					}
 					else
 					{
 						this._TipoTerapia = default(Nullable<int>);
 					}
-					this.SendPropertyChanged("Nom_Terapia");
+					this.SendPropertyChanged("Nom_Terapias");
 				}
 			}
 		}
@@ -299,12 +299,12 @@ namespace Gestor_de_informacion
 					if ((previousValue != null))
 					{
 						this._PacientesBM.Entity = null;
-						previousValue.TerapiaBMs.Remove(this);
+						previousValue.TerapiaBM.Remove(this);
 					}
 					this._PacientesBM.Entity = value;
 					if ((value != null))
 					{
-						value.TerapiaBMs.Add(this);
+						value.TerapiaBM.Add(this);
 						this._IdPaciente = value.IdPaciente;
 					}
 					else
@@ -384,13 +384,13 @@ namespace Gestor_de_informacion
 			entity.TerapiaBM = null;
 		}
 		
-		private void attach_Signals(Signal entity)
+		private void attach_Signals(Signals entity)
 		{
 			this.SendPropertyChanging();
 			entity.TerapiaBM = this;
 		}
 		
-		private void detach_Signals(Signal entity)
+		private void detach_Signals(Signals entity)
 		{
 			this.SendPropertyChanging();
 			entity.TerapiaBM = null;
