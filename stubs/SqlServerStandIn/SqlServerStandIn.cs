@@ -2,8 +2,8 @@
 // DbConnection that keeps the DalvaTro database in a SQLite file (Mono.Data.Sqlite) and runs there
 // the T-SQL that LINQ to SQL sends, rewriting only what SQLite does not take. Hand it to
 // new BBDDalvaTroDataContext(new SqlServerStandIn("Data Source=dalvatro.db")).
-// Known differences from SQL Server: NCHAR(10) values come back unpadded, and decimals are not
-// rounded to the column's scale.
+// Known differences from SQL Server: NCHAR(10) values come back unpadded, decimals are not
+// rounded to the column's scale, and SQLite does not enforce the schema's foreign keys.
 using System;
 using System.Data;
 using System.Data.Common;
