@@ -110,14 +110,24 @@ public class SqlServerStandIn : DbConnection
 
 		private Transaction transaction;
 
+		private string commandText;
+
 		internal Command(SqlServerStandIn connection, SqliteCommand inner)
 		{
 			this.connection = connection;
 			this.inner = inner;
 		}
 
-		// Kept as T-SQL; rewritten when the command executes.
-		public override string CommandText { get; set; }
+		// Reads back as the T-SQL that was set; the SQLite command gets it rewritten.
+		public override string CommandText
+		{
+			get { return this.commandText; }
+			set
+			{
+				this.commandText = value;
+				this.inner.CommandText = ToSqlite(value);
+			}
+		}
 
 		public override int CommandTimeout
 		{
@@ -165,19 +175,16 @@ public class SqlServerStandIn : DbConnection
 
 		protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
 		{
-			this.inner.CommandText = ToSqlite(this.CommandText);
 			return this.inner.ExecuteReader(behavior);
 		}
 
 		public override int ExecuteNonQuery()
 		{
-			this.inner.CommandText = ToSqlite(this.CommandText);
 			return this.inner.ExecuteNonQuery();
 		}
 
 		public override object ExecuteScalar()
 		{
-			this.inner.CommandText = ToSqlite(this.CommandText);
 			return this.inner.ExecuteScalar();
 		}
 
