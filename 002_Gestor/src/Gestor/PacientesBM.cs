@@ -237,8 +237,8 @@ namespace Gestor
 		private void detach_TerapiaBM(TerapiaBM entity)
 		{
 			this.SendPropertyChanging();
-			// Removing a therapy session from the set likewise leaves the row in place with no
-			// patient.
+			// Removing a therapy session from the set clears its link too, but its NOT NULL IdPaciente
+			// becomes 0: give it another patient, or delete it, before SubmitChanges.
 			entity.PacientesBM = null;
 		}
 	}
