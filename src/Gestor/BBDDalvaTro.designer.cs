@@ -116,7 +116,7 @@ namespace Gestor {
 	public partial class Experimento : INotifyPropertyChanging, INotifyPropertyChanged {
 		
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
-		#region variables à-privées
+		#region variables
 		private int _IdExperimento;
 		
 		private System.Nullable<int> _IdPaciente;
@@ -234,7 +234,7 @@ namespace Gestor {
 		}
 		#endregion
 		
-     		#region eventos Liinq a Sql	
+     		#region eventos Linq a Sql	
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -261,7 +261,7 @@ namespace Gestor {
 		
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		
-		#region variales
+		#region variables
 		private int _ID;
 		
 		private string _Descripcion;
@@ -279,7 +279,7 @@ namespace Gestor {
 		partial void OnDescripcionChanged();
 		#endregion
 		
-		//construtor
+		//constructor
 		public TPrueba() {
 			OnCreated();
 		}
